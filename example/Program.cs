@@ -6,3 +6,9 @@ UIViewport viewport		= new() { camera = new(), fullSize = 5, topLeft = new() { p
 viewport.SendMessage("Start");
 viewport.SendMessage("LateUpdate");
 Console.WriteLine($"UIViewport: {viewport.camera.rect}, orthographicSize {viewport.camera.orthographicSize}");
+
+Terrain.activeTerrain	= new() { terrainData = new() { size = new(100, 20, 100) } };
+TerrainRand scatter		= new() { prefab = new(), count = 3, randomRotationY = 360 };
+scatter.SendMessage("Start");
+foreach (Transform copy in MonoBehaviour.scene)
+	Console.WriteLine($"TerrainRand: {copy.position}, {copy.rotation}");

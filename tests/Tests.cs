@@ -3,9 +3,6 @@ using Xunit;
 
 public class ScriptTests
 {
-	/// <summary>
-	/// the viewport camera fits the area between the corners, and keeps its rect and size with a corner missing
-	/// </summary>
 	[Fact]
 	public void UIViewportFitsCorners()
 	{
@@ -18,6 +15,29 @@ public class ScriptTests
 			Assert.Equal((new Rect(0.575f, 0.4f, 0.225f, 0.5f), 1.5f), (viewport.camera.rect, viewport.camera.orthographicSize));
 			viewport.bottomRight		= null;
 			viewport.topLeft.position	= new(-3, 2, 0);
+		}
+	}
+
+	[Fact]
+	public void TerrainRandScattersCopies()
+	{
+		Terrain.activeTerrain	= new() { terrainData = new() { size = new(50, 10, 40) } };
+		TerrainRand scatter		= new() { prefab = new(), count = 0, randomRotationX = 90 };
+		scatter.SendMessage("Start");
+		Assert.Empty(MonoBehaviour.scene);
+
+		scatter.count			= 20;
+		scatter.SendMessage("Start");
+		Assert.Equal(20, MonoBehaviour.scene.Count);
+		foreach (Transform copy in MonoBehaviour.scene)
+		{
+			Vector3 p	= copy.position;
+			float x		= copy.rotation.eulerAngles.x;
+			Assert.InRange(p.x, 0, 50);
+			Assert.InRange(p.z, 0, 40);
+			Assert.Equal(Terrain.activeTerrain.SampleHeight(p), p.y);
+			Assert.InRange(x, 0, 90);
+			Assert.Equal(Quaternion.Euler(x, 0, 0), copy.rotation);
 		}
 	}
 }
